@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Gelossi_II
+{
+    public class LollipopLabel : Label
+    {
+    }
+}

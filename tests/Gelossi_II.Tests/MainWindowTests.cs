@@ -1,0 +1,162 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Gelossi_II;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Gelossi_II.Tests
+{
+    public class MainWindowTests : IDisposable
+    {
+        // The file that stubs/alsa.conf (ALSA_CONFIG_PATH) writes what is played into.
+        private const string SoundFile = "/tmp/gelossi-sound.raw";
+        private readonly frmMain form = new frmMain();
+
+        public MainWindowTests()
+        {
+            form.Show();
+            Pump(100);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+            {
+                open.Close();
+            }
+            form.Dispose();
+        }
+
+        private T Find<T>(string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        private static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Runs the message loop, and with it the timers, for the given time.</summary>
+        private static void Pump(int milliseconds)
+        {
+            using (ApplicationContext loop = new ApplicationContext())
+            using (System.Windows.Forms.Timer stop = new System.Windows.Forms.Timer { Interval = milliseconds })
+            {
+                stop.Tick += (sender, e) => loop.ExitThread();
+                stop.Start();
+                Application.Run(loop);
+            }
+        }
+
+        private System.Windows.Forms.Timer BehaviouralTimer
+        {
+            get { return (System.Windows.Forms.Timer)typeof(frmMain).GetField("behaviouralTimer", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form); }
+        }
+
+        [Fact]
+        public void BeginCountsTheCheckedEffects()
+        {
+            Click(Find<LollipopCheckBox>("lollipopCheckBox1"));
+            Assert.Equal("Begin! (1 Iteration)", Find<LollipopButton>("lollipopButton2").Text);
+            Click(Find<LollipopCheckBox>("lollipopCheckBox3"));
+            Assert.Equal("Begin! (2 Iterations)", Find<LollipopButton>("lollipopButton2").Text);
+            Click(Find<LollipopCheckBox>("lollipopCheckBox1"));
+            Click(Find<LollipopCheckBox>("lollipopCheckBox3"));
+            Assert.Equal("Begin! (0 Iterations)", Find<LollipopButton>("lollipopButton2").Text);
+        }
+
+        [Fact]
+        public void BeginHidesTheWindowAndTakesTheIntensityInterval()
+        {
+            Click(Find<LollipopRadioButton>("ItstyHi"));
+            Click(Find<LollipopButton>("lollipopButton2"));
+            Assert.False(form.Visible);
+            Assert.True(BehaviouralTimer.Enabled);
+            Assert.Equal(15000, BehaviouralTimer.Interval);
+        }
+
+        [Fact]
+        public void DebugModeTicksEveryMillisecond()
+        {
+            Click(Find<LollipopButton>("lollipopButton3"));
+            Assert.False(form.Visible);
+            Assert.True(BehaviouralTimer.Enabled);
+            Assert.Equal(1, BehaviouralTimer.Interval);
+        }
+
+        [Fact]
+        public void InstantPositionWarpJumpsThePointerAtMost500Pixels()
+        {
+            Click(Find<LollipopCheckBox>("lollipopCheckBox1"));
+            MethodInfo tick = typeof(frmMain).GetMethod("behaviouralTimer_Tick", BindingFlags.Instance | BindingFlags.NonPublic);
+            Point centre = new Point(640, 512);
+            int jumps = 0;
+            for (int i = 0; i < 200; i++)
+            {
+                Cursor.Position = centre;
+                tick.Invoke(form, new object[] { null, EventArgs.Empty });
+                Point now = Cursor.Position;
+                if (now != centre)
+                {
+                    jumps++;
+                    Assert.InRange(Math.Abs(now.X - centre.X), 0, 500);
+                    Assert.InRange(Math.Abs(now.Y - centre.Y), 0, 500);
+                }
+            }
+            Assert.InRange(jumps, 1, 199);
+        }
+
+        [Fact]
+        public void ACheckedBoxBouncesToTheBottomOfItsPanelAndBack()
+        {
+            LollipopCheckBox box = Find<LollipopCheckBox>("lollipopCheckBox5");
+            int start = box.Top;
+            int bottom = Find<Panel>("panel2").Height - box.Height;
+            int lowest = start;
+            box.LocationChanged += (sender, e) => lowest = Math.Max(lowest, box.Top);
+            Click(box);
+            Pump(1200);
+            Assert.InRange(lowest, start + (bottom - start) * 9 / 10, bottom);
+            Assert.Equal(start, box.Top);
+        }
+
+        [Fact]
+        public void GelossiSheetOpensThePicture()
+        {
+            Click(Find<LollipopButton>("lollipopButton4"));
+            frmImage sheet = Application.OpenForms.OfType<frmImage>().Single();
+            Assert.True(sheet.Visible);
+            Assert.NotNull(sheet.Controls.OfType<PictureBox>().Single().Image);
+        }
+
+        [Fact]
+        public void TheIconAndThePronunciationComeFromTheResources()
+        {
+            using (Form plain = new Form())
+            {
+                Assert.NotSame(plain.Icon, form.Icon);
+            }
+            Assert.Equal(32, form.Icon.Width);
+
+            File.Delete(SoundFile);
+            Click(Find<LollipopButton>("lollipopButton5"));
+            // The sound device is closed, and the clip written out, once the player is collected.
+            Stopwatch clock = Stopwatch.StartNew();
+            while (!(File.Exists(SoundFile) && new FileInfo(SoundFile).Length > 0) && clock.ElapsedMilliseconds < 5000)
+            {
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                Thread.Sleep(100);
+            }
+            Assert.True(File.Exists(SoundFile) && new FileInfo(SoundFile).Length > 0, "nothing was played into " + SoundFile);
+        }
+    }
+}
