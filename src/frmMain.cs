@@ -326,7 +326,7 @@ namespace Gelossi_II
 
             // This download runs synchronously on the UI thread. A network failure throws
             // WebException, and nothing in this handler catches it.
-            string UpdateContentNotice = client.DownloadString("https://updates.example/latest/raw");
+            string UpdateContentNotice = client.DownloadString(System.Configuration.ConfigurationManager.AppSettings["UpdateUrl"]);
 
             // Line 1 must equal ProductVersion as an exact string, so any difference, including a
             // differently formatted version, opens the update form.

@@ -1,9 +1,12 @@
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Gelossi_II;
@@ -157,6 +160,64 @@ namespace Gelossi_II.Tests
                 Thread.Sleep(100);
             }
             Assert.True(File.Exists(SoundFile) && new FileInfo(SoundFile).Length > 0, "nothing was played into " + SoundFile);
+        }
+
+        /// <summary>Serves the update notice once, on loopback, where the program's UpdateUrl points.</summary>
+        private static HttpListener ServeNotice(string notice)
+        {
+            string url = ConfigurationManager.AppSettings["UpdateUrl"];
+            HttpListener server = new HttpListener();
+            server.Prefixes.Add(url.Substring(0, url.LastIndexOf('/') + 1));
+            server.Start();
+            server.BeginGetContext(result =>
+            {
+                HttpListenerContext context = server.EndGetContext(result);
+                byte[] body = Encoding.UTF8.GetBytes(notice);
+                context.Response.OutputStream.Write(body, 0, body.Length);
+                context.Response.Close();
+            }, null);
+            return server;
+        }
+
+        [Fact]
+        public void CheckForUpdatesSaysWhenThisIsTheLatestVersion()
+        {
+            using (ServeNotice(form.ProductVersion + "\nNothing new.\nNowhere."))
+            {
+                Click(Find<LollipopFlatButton>("lollipopFlatButton1"));
+            }
+            Assert.Equal("You're on the latest version!", Find<LollipopFlatButton>("lollipopFlatButton1").Text);
+        }
+
+        [Fact]
+        public void CheckForUpdatesShowsAnotherVersionWithTheNotice()
+        {
+            string[] shown = null;
+            using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 })
+            using (ServeNotice("9.9.9.9\r\nMore effects.\r\nGet it from the project page.\r\n"))
+            {
+                closer.Tick += (sender, e) =>
+                {
+                    frmUpdate update = Application.OpenForms.OfType<frmUpdate>().FirstOrDefault();
+                    if (update != null)
+                    {
+                        shown = update.Controls.OfType<Label>().Select(label => label.Text).ToArray();
+                        update.Close();
+                    }
+                };
+                closer.Start();
+                Click(Find<LollipopFlatButton>("lollipopFlatButton1"));
+            }
+            Assert.Equal("New update is available!", Find<LollipopFlatButton>("lollipopFlatButton1").Text);
+            Assert.Equal(new[] { "Get it from the project page.", "More effects.", "Version 9.9.9.9 is out!" }, shown.OrderBy(text => text));
+        }
+
+        [Fact]
+        public void GetLineSplitsCrlfTextAndGivesNullPastTheEnd()
+        {
+            MethodInfo getLine = typeof(frmMain).GetMethod("GetLine", BindingFlags.Instance | BindingFlags.NonPublic);
+            Assert.Equal("b", getLine.Invoke(form, new object[] { "a\r\nb\r\nc", 2 }));
+            Assert.Null(getLine.Invoke(form, new object[] { "a\nb", 3 }));
         }
     }
 }
