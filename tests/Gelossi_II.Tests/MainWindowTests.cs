@@ -219,5 +219,19 @@ namespace Gelossi_II.Tests
             Assert.Equal("b", getLine.Invoke(form, new object[] { "a\r\nb\r\nc", 2 }));
             Assert.Null(getLine.Invoke(form, new object[] { "a\nb", 3 }));
         }
+
+        [Fact]
+        public void DraggingTheTitlePanelMovesTheWindow()
+        {
+            Point start = form.Location;
+            Point press = Find<Panel>("panel1").PointToScreen(new Point(300, 15));
+            // xdotool holds the left button on the panel, moves the pointer by (+100, +50) and lets go,
+            // while the message loop runs the panel's MouseDown.
+            Process drag = Process.Start("sh", string.Format("-c \"xdotool mousemove {0} {1} mousedown 1; sleep 0.5; xdotool mousemove_relative 100 50; sleep 0.5; xdotool mouseup 1\"", press.X, press.Y));
+            Pump(1500);
+            drag.WaitForExit();
+            Pump(200);
+            Assert.Equal(new Point(start.X + 100, start.Y + 50), form.Location);
+        }
     }
 }
