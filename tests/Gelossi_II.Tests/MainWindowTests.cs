@@ -152,9 +152,12 @@ namespace Gelossi_II.Tests
             File.Delete(SoundFile);
             Click(Find<LollipopButton>("lollipopButton5"));
             // The sound device is closed, and the clip written out, once the player is collected.
+            // Mono scans thread stacks conservatively: short work on the pool's threads clears what
+            // the one that played the clip may still hold of the player.
             Stopwatch clock = Stopwatch.StartNew();
-            while (!(File.Exists(SoundFile) && new FileInfo(SoundFile).Length > 0) && clock.ElapsedMilliseconds < 5000)
+            while (!(File.Exists(SoundFile) && new FileInfo(SoundFile).Length > 0) && clock.ElapsedMilliseconds < 10000)
             {
+                System.Threading.Tasks.Parallel.For(0, 8, i => Thread.Sleep(1));
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
                 Thread.Sleep(100);
