@@ -113,8 +113,8 @@ namespace Gelossi_II
                     // at most one fire per tick, so earlier checkboxes take priority.
                     if (rnd.Next(0, 50) <= 10)
                     {
-                        Random XIncrementRandom = new Random();
-                        Random YIncrementRandom = new Random();
+                        Random XIncrementRandom = new Random(rnd.Next());
+                        Random YIncrementRandom = new Random(rnd.Next());
 
 
                         // Each offset is in -500 to 499 px. Windows stops the cursor at the screen
@@ -134,8 +134,8 @@ namespace Gelossi_II
                 {
                     if (rnd.Next(0, 50) <= 10)
                     {
-                        Random XIncrementRandom = new Random();
-                        Random YIncrementRandom = new Random();
+                        Random XIncrementRandom = new Random(rnd.Next());
+                        Random YIncrementRandom = new Random(rnd.Next());
 
                         for (int i = 0; i < 30; i++)
                         {
@@ -325,8 +325,21 @@ namespace Gelossi_II
             WebClient client = new WebClient();
 
             // This download runs synchronously on the UI thread. A network failure throws
-            // WebException, and nothing in this handler catches it.
-            string UpdateContentNotice = client.DownloadString(System.Configuration.ConfigurationManager.AppSettings["UpdateUrl"]);
+            // WebException, which leaves the check on the button as failed.
+            string UpdateContentNotice;
+            try
+            {
+                UpdateContentNotice = client.DownloadString(System.Configuration.ConfigurationManager.AppSettings["UpdateUrl"]);
+            }
+            catch (WebException)
+            {
+                lollipopFlatButton1.Text = "Couldn't check for updates!";
+                return;
+            }
+            finally
+            {
+                client.Dispose();
+            }
 
             // Line 1 must equal ProductVersion as an exact string, so any difference, including a
             // differently formatted version, opens the update form.

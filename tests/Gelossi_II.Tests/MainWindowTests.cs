@@ -193,6 +193,14 @@ namespace Gelossi_II.Tests
         }
 
         [Fact]
+        public void CheckForUpdatesSaysSoWhenTheServerIsUnreachable()
+        {
+            // Nothing listens on UpdateUrl here.
+            Click(Find<LollipopFlatButton>("lollipopFlatButton1"));
+            Assert.Equal("Couldn't check for updates!", Find<LollipopFlatButton>("lollipopFlatButton1").Text);
+        }
+
+        [Fact]
         public void CheckForUpdatesShowsAnotherVersionWithTheNotice()
         {
             string[] shown = null;
