@@ -219,7 +219,7 @@ namespace Gelossi_II
             this.ItstyExt.TabStop = true;
             this.ItstyExt.Text = "Extreme Intensity";
             this.ItstyExt.UseVisualStyleBackColor = true;
-            this.ItstyExt.CheckedChanged += new System.EventHandler(this.lollipopRadioButton1_CheckedChanged);
+            this.ItstyExt.CheckedChanged += new System.EventHandler(this.IntensityRipple);
             // 
             // ItstyAbnml
             // 
@@ -232,7 +232,7 @@ namespace Gelossi_II
             this.ItstyAbnml.TabStop = true;
             this.ItstyAbnml.Text = "Abnormal Intensity";
             this.ItstyAbnml.UseVisualStyleBackColor = true;
-            this.ItstyAbnml.CheckedChanged += new System.EventHandler(this.lollipopRadioButton1_CheckedChanged);
+            this.ItstyAbnml.CheckedChanged += new System.EventHandler(this.IntensityRipple);
             // 
             // ItstyHi
             // 
@@ -245,7 +245,7 @@ namespace Gelossi_II
             this.ItstyHi.TabStop = true;
             this.ItstyHi.Text = "High Intensity";
             this.ItstyHi.UseVisualStyleBackColor = true;
-            this.ItstyHi.CheckedChanged += new System.EventHandler(this.lollipopRadioButton1_CheckedChanged);
+            this.ItstyHi.CheckedChanged += new System.EventHandler(this.IntensityRipple);
             // 
             // ItstyMid
             // 
@@ -259,7 +259,7 @@ namespace Gelossi_II
             this.ItstyMid.TabStop = true;
             this.ItstyMid.Text = "Medium Intensity";
             this.ItstyMid.UseVisualStyleBackColor = true;
-            this.ItstyMid.CheckedChanged += new System.EventHandler(this.lollipopRadioButton1_CheckedChanged);
+            this.ItstyMid.CheckedChanged += new System.EventHandler(this.IntensityRipple);
             // 
             // ItstyLow
             // 
@@ -272,7 +272,7 @@ namespace Gelossi_II
             this.ItstyLow.TabStop = true;
             this.ItstyLow.Text = "Low Intensity";
             this.ItstyLow.UseVisualStyleBackColor = true;
-            this.ItstyLow.CheckedChanged += new System.EventHandler(this.lollipopRadioButton1_CheckedChanged);
+            this.ItstyLow.CheckedChanged += new System.EventHandler(this.IntensityRipple);
             // 
             // lollipopFlatButton1
             // 

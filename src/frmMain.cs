@@ -57,7 +57,7 @@ namespace Gelossi_II
             Transitions.Transition.run(lollipopTextBox2, "Top", CheckYLocation, new Transitions.TransitionType_Bounce(800));
         }
 
-        private void lollipopRadioButton1_CheckedChanged(object sender, EventArgs e)
+        private void IntensityRipple(object sender, EventArgs e)
         {
             rippleControl1.ripple();
         }
